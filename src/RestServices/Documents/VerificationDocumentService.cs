@@ -1,0 +1,86 @@
+using ASUClient.RestModels.Documents;
+using ASUClient.RestModels.Filters;
+using ASUClient.RestServices.Utils;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Formatting;
+
+namespace ASUClient.RestServices.Documents
+{
+    /// <summary>
+    /// Client for verification documents; creation and editing send VerificationDocumentCreate,
+    /// while reads return VerificationDocument.
+    /// </summary>
+    public class VerificationDocumentService : IVerificationDocumentService
+    {
+        private string url;
+        private readonly HttpClient client;
+        private readonly ICheckResponse checkResponse;
+
+        public VerificationDocumentService(string url, HttpClient client, ICheckResponse checkResponse)
+        {
+            this.url = url + "/api/verificationdocs/";
+            this.client = client;
+            this.checkResponse = checkResponse;
+        }
+
+        public int Create(VerificationDocumentCreate model)
+        {
+            var response = client.PostAsJsonAsync(url, model).Result;
+            // The check result is ignored, and parsing the body goes ahead regardless.
+            checkResponse.Create(response);
+            var resultS = response.Content.ReadAsStringAsync().Result;
+            Dictionary<string, string> result = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultS);
+            // Expects a JSON object with an "id" string parseable as int; anything else throws
+            // here.
+            return int.Parse(result["id"]);
+        }
+
+        public void Delete(int id)
+        {
+            var response = client.DeleteAsync(url + id).Result;
+            checkResponse.Delete(response);
+        }
+
+        public void Edit(int id, VerificationDocumentCreate model)
+        {
+            var response = client.PutAsJsonAsync(url + id, model).Result;
+            checkResponse.Edit(response);
+        }
+
+        public IEnumerable<VerificationDocument> Filter(VerificationDocFilter filter)
+        {
+            var response = client.PostAsJsonAsync(url + "filter", filter).Result;
+            if (checkResponse.Get(response))
+            {
+                var docs = response.Content.ReadAsAsync<IEnumerable<VerificationDocument>>().Result;
+                return docs;
+            }
+            // A failed check yields an empty list.
+            return new List<VerificationDocument>();
+        }
+
+        public VerificationDocument GetById(int id)
+        {
+            var response = client.GetAsync(url + id).Result;
+            if (checkResponse.Get(response))
+            {
+                var verificationDoc = response.Content.ReadAsAsync<VerificationDocument>().Result;
+                return verificationDoc;
+            }
+            // A failed check returns null.
+            return null;
+        }
+
+        public void Verify(int id)
+        {
+            // Empty string sent as the JSON body; the id is in the path.
+            var model = string.Empty;
+            var response = client.PostAsJsonAsync(url + "verify/" + id, model).Result;
+            // Checked as a read, unlike AllocationDocumentService.Verify, and the result is not
+            // used.
+            checkResponse.Get(response);
+        }
+    }
+}
