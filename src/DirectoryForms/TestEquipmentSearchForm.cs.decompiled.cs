@@ -190,6 +190,12 @@ public class TestEquipmentSearchForm : MetroForm
 		FocusMe();
 	}
 
+	private void FocusMe()
+	{
+		Activate();
+		Focus();
+	}
+
 	private void btnSearch_Click(object sender, EventArgs e)
 	{
 		// A click while a search is running is ignored, so _filter is never replaced mid-request.

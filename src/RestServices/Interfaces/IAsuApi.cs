@@ -21,5 +21,6 @@ namespace ASUClient.RestServices.Interfaces
         IStampService Stamps { get; }
         IVerificationDocumentService VerificationDocuments { get; }
         IMeasureDeviceService MeasureDevices { get; }
+        IShippingDocumentService ShippingDocuments { get; }
     }
 }

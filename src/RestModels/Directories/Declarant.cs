@@ -1,0 +1,10 @@
+namespace ASUClient.RestModels.Directories
+{
+    /// <summary>
+    /// Applicant (заявитель) of a verification.
+    /// </summary>
+    public class Declarant : BaseModel
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ASUClient.RestModels.Directories
+{
+    /// <summary>
+    /// Organization record.
+    /// </summary>
+    public class Organization : BaseModel
+    {
+        public string Name { get; set; }
+    }
+}
