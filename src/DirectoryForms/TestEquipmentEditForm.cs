@@ -36,14 +36,18 @@ namespace ASUClient.DirectoryForms
         }
 
         /// <summary>
-        /// Opens an existing record and loads it in the background.
+        /// Opens an existing record and loads it in the background once the form is shown, so
+        /// that the progress form belongs to this dialog.
         /// </summary>
         public TestEquipmentEditForm(int id) : this()
         {
             _id = id;
-            _progressBarForm = new ProgressBarForm();
-            _progressBarForm.Show();
-            _bwGet.RunWorkerAsync();
+            Shown += (sender, e) =>
+            {
+                _progressBarForm = new ProgressBarForm();
+                _progressBarForm.Show(this);
+                _bwGet.RunWorkerAsync();
+            };
         }
 
         private static void ShowError(Exception e)

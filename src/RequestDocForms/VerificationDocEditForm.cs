@@ -25,8 +25,8 @@ namespace ASUClient.RequestDocForms
         private ProgressBarForm _progressBarForm;
         private readonly BackgroundWorker _bwSave = new BackgroundWorker();
         /// <summary>
-        /// Set only by Save after Create or Edit returns. It is never reset, so after one
-        /// successful save a later failed save still shows the success message.
+        /// Cleared when Save starts and set after Create or Edit returns, so a failed save shows
+        /// no success message.
         /// </summary>
         private bool _saveFlag = false;
         /// <summary>
@@ -308,6 +308,7 @@ namespace ASUClient.RequestDocForms
         /// </summary>
         private void Save(object sender, DoWorkEventArgs doWorkEventArgs)
         {
+            _saveFlag = false;
             try
             {
                 if (_verificationDocumentId <= 0)
