@@ -271,6 +271,9 @@ namespace ASUClient.RequestDocForms
                 lblProducerTxt.Text = _measureDevice.MDProducer;
                 lblVerificationProcTxt.Text = _measureDevice.VerificationProc;
                 txtComment.Text = _verificationDocument.VerificationComment;
+                if (_verificationDocument.Date.HasValue)
+                    dtpDate.Value = _verificationDocument.Date.Value;
+                cmbVerificationResult.SelectedValue = _verificationDocument.VerificationPassing;
                 
                 _detailItems = _verificationDocument.DetailItems;
                 dataGridView1.Rows.Clear();
