@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using ASUClient.RestModels.Directories;
 using ASUClient.RestModels.Documents;
 using ASUClient.RestModels.Enums;
@@ -63,6 +64,21 @@ namespace ASUClient.Tests
             var check = _api.Stamps.CheckForVerification(Range(15, 15)).Single();
             Assert.False(check.IsCheck);
             Assert.Equal(StampStateEnum.Used, check.StampState);
+        }
+
+        [Fact]
+        public void VerificationProtocolRefusedByServerGivesServerText()
+        {
+            var create = new VerificationDocumentCreate
+            {
+                DeclarantId = -1,
+                MeasureDeviceId = _api.MeasureDevices.Filter(new MeasureDeviceFilter()).First().Id,
+                DetailItems = Range(10, 20),
+                VerificationDevices = new List<VerificationDevice>()
+            };
+
+            var error = Assert.Throws<HttpRequestException>(() => _api.VerificationDocuments.Create(create));
+            Assert.Contains("Id -1", error.Message);
         }
 
         [Fact]

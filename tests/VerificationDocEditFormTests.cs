@@ -43,5 +43,42 @@ namespace ASUClient.Tests
             Assert.Equal(new DateTime(2026, 11, 3), ((DateTimePicker)Field(form, "dtpDate")).Value);
             Assert.Equal(VerificationPassingEnum.Negative, ((ComboBox)Field(form, "cmbVerificationResult")).SelectedValue);
         }
+
+        [Fact]
+        public void SaveRejectedAfterASuccessfulSaveIsNotReportedAsSuccess()
+        {
+            var api = new AsuApi();
+            var create = new VerificationDocumentCreate
+            {
+                DeclarantId = api.Declarants.Filter(new DeclarantFilter()).First().Id,
+                MeasureDeviceId = api.MeasureDevices.Filter(new MeasureDeviceFilter()).First().Id,
+                DetailItems = new List<DetailItem>(),
+                VerificationDevices = new List<VerificationDevice>()
+            };
+            var form = new VerificationDocEditForm();
+            typeof(VerificationDocEditForm).GetField("_verificationDocumentCreate", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, create);
+            var save = typeof(VerificationDocEditForm).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic);
+            save.Invoke(form, new object[] { null, null });
+            Assert.True((bool)Field(form, "_saveFlag"));
+
+            // The server refuses an applicant it does not hold; the error box is closed as it opens.
+            create.DeclarantId = -1;
+            var captions = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    captions.Add(box.Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            save.Invoke(form, new object[] { null, null });
+            timer.Stop();
+
+            Assert.Equal(new[] { "Ошибка" }, captions);
+            Assert.False((bool)Field(form, "_saveFlag"));
+        }
     }
 }

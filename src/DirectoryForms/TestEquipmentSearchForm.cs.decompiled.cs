@@ -198,8 +198,9 @@ public class TestEquipmentSearchForm : MetroForm
 
 	private void btnSearch_Click(object sender, EventArgs e)
 	{
-		// A click while a search is running is ignored, so _filter is never replaced mid-request.
-		if (!_bwSearch.IsBusy)
+		// A click while a search or a delete is running is ignored, so _filter is never replaced
+		// mid-request and the running worker keeps its progress form.
+		if (!_bwSearch.IsBusy && !_bwDelete.IsBusy)
 		{
 			string text = txtQuery.Text;
 			// Only null or empty text is rejected; whitespace-only queries are still sent to the
@@ -221,7 +222,7 @@ public class TestEquipmentSearchForm : MetroForm
 
 	private void btnDelete_Click(object sender, EventArgs e)
 	{
-		if (!_bwDelete.IsBusy)
+		if (!_bwDelete.IsBusy && !_bwSearch.IsBusy)
 		{
 			if (dataGridView1.SelectedCells.Count == 0)
 			{

@@ -19,8 +19,8 @@ namespace ASUClient.RequestDocForms
     public partial class VerificationDocEditForm : MetroFramework.Forms.MetroForm
     {
         /// <summary>
-        /// Created on each start and closed in the matching RunWorkerCompleted handler. Each start
-        /// replaces the previous instance, so only the latest progress form is tracked here.
+        /// Created on each start and closed in the matching RunWorkerCompleted handler. Save and
+        /// Verify start only while no other worker runs, so one field serves all three.
         /// </summary>
         private ProgressBarForm _progressBarForm;
         private readonly BackgroundWorker _bwSave = new BackgroundWorker();
@@ -349,9 +349,9 @@ namespace ASUClient.RequestDocForms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // A save already in progress is ignored. The checks below stop at the first missing
-            // selection. Empty but non-null lists pass.
-            if (!_bwSave.IsBusy)
+            // A click while a load, save or posting is running is ignored. The checks below stop at
+            // the first missing selection. Empty but non-null lists pass.
+            if (!_bwSave.IsBusy && !_bwGet.IsBusy && !_bwVerify.IsBusy)
             {
                 if (_declarant == null)
                     MessageBox.Show("Выберите заявителя", "Выбор данных", MessageBoxButtons.OK,
@@ -457,7 +457,7 @@ namespace ASUClient.RequestDocForms
 
         private void btnVerify_Click(object sender, EventArgs e)
         {
-                if (!_bwVerify.IsBusy)
+                if (!_bwVerify.IsBusy && !_bwGet.IsBusy && !_bwSave.IsBusy)
                 {
                     _progressBarForm = new ProgressBarForm();
                     _progressBarForm.Show();

@@ -28,8 +28,9 @@ namespace ASUClient.RestServices.Documents
         public int Create(VerificationDocumentCreate model)
         {
             var response = client.PostAsJsonAsync(url, model).Result;
-            // The check result is ignored, and parsing the body goes ahead regardless.
-            checkResponse.Create(response);
+            // A refused request throws with the server's text, so only an accepted body is parsed.
+            if (!checkResponse.Create(response))
+                throw new HttpRequestException(response.Content.ReadAsStringAsync().Result);
             var resultS = response.Content.ReadAsStringAsync().Result;
             Dictionary<string, string> result = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultS);
             // Expects a JSON object with an "id" string parseable as int; anything else throws
@@ -40,13 +41,15 @@ namespace ASUClient.RestServices.Documents
         public void Delete(int id)
         {
             var response = client.DeleteAsync(url + id).Result;
-            checkResponse.Delete(response);
+            if (!checkResponse.Delete(response))
+                throw new HttpRequestException(response.Content.ReadAsStringAsync().Result);
         }
 
         public void Edit(int id, VerificationDocumentCreate model)
         {
             var response = client.PutAsJsonAsync(url + id, model).Result;
-            checkResponse.Edit(response);
+            if (!checkResponse.Edit(response))
+                throw new HttpRequestException(response.Content.ReadAsStringAsync().Result);
         }
 
         public IEnumerable<VerificationDocument> Filter(VerificationDocFilter filter)
@@ -78,9 +81,10 @@ namespace ASUClient.RestServices.Documents
             // Empty string sent as the JSON body; the id is in the path.
             var model = string.Empty;
             var response = client.PostAsJsonAsync(url + "verify/" + id, model).Result;
-            // Checked as a read, unlike AllocationDocumentService.Verify, and the result is not
-            // used.
-            checkResponse.Get(response);
+            // Checked as a read, unlike AllocationDocumentService.Verify; a refusal throws with the
+            // server's text.
+            if (!checkResponse.Get(response))
+                throw new HttpRequestException(response.Content.ReadAsStringAsync().Result);
         }
     }
 }
