@@ -289,7 +289,7 @@ public class TestEquipmentSearchForm : MetroForm
 		((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
 		tableLayoutPanel2.SuspendLayout();
 		tableLayoutPanel1.SuspendLayout();
-		base.SuspendLayout();
+		this.SuspendLayout();
 		groupBox1.Controls.Add(dataGridView1);
 		groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
 		groupBox1.Location = new System.Drawing.Point(20, 95);
@@ -301,7 +301,7 @@ public class TestEquipmentSearchForm : MetroForm
 		dataGridView1.AllowUserToDeleteRows = false;
 		dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
 		dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-		dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[4] { TestEquipId, TestEquipNumber, TestEquipName, TestEquipModel });
+		dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { TestEquipId, TestEquipNumber, TestEquipName, TestEquipModel });
 		dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
 		dataGridView1.GridColor = System.Drawing.Color.White;
 		dataGridView1.Location = new System.Drawing.Point(3, 16);
@@ -419,20 +419,20 @@ public class TestEquipmentSearchForm : MetroForm
 		btnSearch.Text = "Поиск";
 		btnSearch.UseSelectable = true;
 		btnSearch.Click += new System.EventHandler(btnSearch_Click);
-		base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-		base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-		base.ClientSize = new System.Drawing.Size(800, 450);
-		base.Controls.Add(groupBox1);
-		base.Controls.Add(tableLayoutPanel2);
-		base.Controls.Add(tableLayoutPanel1);
-		base.Name = "TestEquipmentSearchForm";
-		base.Style = MetroFramework.MetroColorStyle.Blue;
+		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+		this.ClientSize = new System.Drawing.Size(800, 450);
+		this.Controls.Add(groupBox1);
+		this.Controls.Add(tableLayoutPanel2);
+		this.Controls.Add(tableLayoutPanel1);
+		this.Name = "TestEquipmentSearchForm";
+		this.Style = MetroFramework.MetroColorStyle.Blue;
 		this.Text = "Испытательное оборудование";
-		base.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+		this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 		groupBox1.ResumeLayout(false);
 		((System.ComponentModel.ISupportInitialize)dataGridView1).EndInit();
 		tableLayoutPanel2.ResumeLayout(false);
 		tableLayoutPanel1.ResumeLayout(false);
-		base.ResumeLayout(false);
+		this.ResumeLayout(false);
 	}
 }
