@@ -50,8 +50,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var declarants = response.Content.ReadAsAsync<IEnumerable<Declarant>>().Result;
-                return declarants;
+                return response.Content.ReadAsAsync<IEnumerable<Declarant>>().Result;
             }
             // A failed check yields an empty list.
             return new List<Declarant>();
@@ -62,8 +61,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var declarant = response.Content.ReadAsAsync<Declarant>().Result;
-                return declarant;
+                return response.Content.ReadAsAsync<Declarant>().Result;
             }
             // A failed check returns null; callers must test before use.
             return null;

@@ -50,8 +50,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var measureDevices = response.Content.ReadAsAsync<IEnumerable<MeasureDevice>>().Result;
-                return measureDevices;
+                return response.Content.ReadAsAsync<IEnumerable<MeasureDevice>>().Result;
             }
             // A failed check yields an empty list.
             return new List<MeasureDevice>();
@@ -62,8 +61,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var measureDevice = response.Content.ReadAsAsync<MeasureDevice>().Result;
-                return measureDevice;
+                return response.Content.ReadAsAsync<MeasureDevice>().Result;
             }
             // A failed check returns null; callers must test before use.
             return null;

@@ -50,8 +50,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var measureDeviceTypes = response.Content.ReadAsAsync<IEnumerable<MeasureDeviceType>>().Result;
-                return measureDeviceTypes;
+                return response.Content.ReadAsAsync<IEnumerable<MeasureDeviceType>>().Result;
             }
             // A failed check yields an empty list.
             return new List<MeasureDeviceType>();
@@ -62,8 +61,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var measureDeviceType = response.Content.ReadAsAsync<MeasureDeviceType>().Result;
-                return measureDeviceType;
+                return response.Content.ReadAsAsync<MeasureDeviceType>().Result;
             }
             // A failed check returns null; callers must test before use.
             return null;

@@ -50,8 +50,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var organizations = response.Content.ReadAsAsync<IEnumerable<Organization>>().Result;
-                return organizations;
+                return response.Content.ReadAsAsync<IEnumerable<Organization>>().Result;
             }
             // A failed check yields an empty list.
             return new List<Organization>();
@@ -62,8 +61,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var organization = response.Content.ReadAsAsync<Organization>().Result;
-                return organization;
+                return response.Content.ReadAsAsync<Organization>().Result;
             }
             // A failed check returns null; callers must test before use.
             return null;

@@ -47,8 +47,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var product = response.Content.ReadAsAsync<TestEquipment>().Result;
-                return product;
+                return response.Content.ReadAsAsync<TestEquipment>().Result;
             }
             // A failed check returns null; callers must test before use.
             return null;
@@ -62,8 +61,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var testEquipments = response.Content.ReadAsAsync<IEnumerable<TestEquipment>>().Result;
-                return testEquipments;
+                return response.Content.ReadAsAsync<IEnumerable<TestEquipment>>().Result;
             }
             // A failed check yields an empty list.
             return new List<TestEquipment>();

@@ -47,8 +47,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var verificationDevice = response.Content.ReadAsAsync<VerificationDevice>().Result;
-                return verificationDevice;
+                return response.Content.ReadAsAsync<VerificationDevice>().Result;
             }
             // A failed check returns null; callers must test before use.
             return null;
@@ -62,8 +61,7 @@ namespace ASUClient.RestServices.Directories
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var verificationDevices = response.Content.ReadAsAsync<IEnumerable<VerificationDevice>>().Result;
-                return verificationDevices;
+                return response.Content.ReadAsAsync<IEnumerable<VerificationDevice>>().Result;
             }
             // A failed check yields an empty list.
             return new List<VerificationDevice>();

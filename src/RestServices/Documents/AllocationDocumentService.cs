@@ -57,8 +57,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var docs = response.Content.ReadAsAsync<IEnumerable<AllocationDocument>>().Result;
-                return docs;
+                return response.Content.ReadAsAsync<IEnumerable<AllocationDocument>>().Result;
             }
             // A failed check gives an empty list, so callers can bind the result without a null
             // test.
@@ -70,8 +69,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var allocationDoc = response.Content.ReadAsAsync<AllocationDocument>().Result;
-                return allocationDoc;
+                return response.Content.ReadAsAsync<AllocationDocument>().Result;
             }
             // Unlike Filter, a failed check returns null.
             return null;

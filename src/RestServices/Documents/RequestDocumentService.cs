@@ -49,8 +49,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var requestDoc = response.Content.ReadAsAsync<RequestDocument>().Result;
-                return requestDoc;
+                return response.Content.ReadAsAsync<RequestDocument>().Result;
             }
             // A failed check returns null; callers must test for it.
             return null;
@@ -61,8 +60,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var docs = response.Content.ReadAsAsync<IEnumerable<RequestDocument>>().Result;
-                return docs;
+                return response.Content.ReadAsAsync<IEnumerable<RequestDocument>>().Result;
             }
             // A failed check yields an empty list rather than null.
             return new List<RequestDocument>();

@@ -34,8 +34,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.GetAsync(url).Result;
             if (checkResponse.Get(response))
             {
-                var shippingDoc = response.Content.ReadAsAsync<IEnumerable<ShippingDocument>>().Result;
-                return shippingDoc;
+                return response.Content.ReadAsAsync<IEnumerable<ShippingDocument>>().Result;
             }
             // A failed check gives an empty list, whereas StampTypeService.GetAll gives null.
             return new List<ShippingDocument>();
@@ -46,8 +45,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var shippingDoc = response.Content.ReadAsAsync<ShippingDocument>().Result;
-                return shippingDoc;
+                return response.Content.ReadAsAsync<ShippingDocument>().Result;
             }
             // A failed check returns null.
             return null;

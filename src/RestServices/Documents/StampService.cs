@@ -30,8 +30,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.PostAsJsonAsync(url + "allocation", detailItems).Result;
             if (checkResponse.Get(response))
             {
-                var detailItemCheck = response.Content.ReadAsAsync<IEnumerable<DetailItemCheck>>().Result;
-                return detailItemCheck;
+                return response.Content.ReadAsAsync<IEnumerable<DetailItemCheck>>().Result;
             }
             // A failed check gives an empty list, so an empty result can mean either no items or a
             // failed request.
@@ -46,8 +45,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.PostAsJsonAsync(url + "verification", detailItems).Result;
             if (checkResponse.Get(response))
             {
-                var detailItemCheck = response.Content.ReadAsAsync<IEnumerable<DetailItemCheck>>().Result;
-                return detailItemCheck;
+                return response.Content.ReadAsAsync<IEnumerable<DetailItemCheck>>().Result;
             }
             return new List<DetailItemCheck>();
         }

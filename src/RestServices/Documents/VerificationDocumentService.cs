@@ -57,8 +57,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.PostAsJsonAsync(url + "filter", filter).Result;
             if (checkResponse.Get(response))
             {
-                var docs = response.Content.ReadAsAsync<IEnumerable<VerificationDocument>>().Result;
-                return docs;
+                return response.Content.ReadAsAsync<IEnumerable<VerificationDocument>>().Result;
             }
             // A failed check yields an empty list.
             return new List<VerificationDocument>();
@@ -69,8 +68,7 @@ namespace ASUClient.RestServices.Documents
             var response = client.GetAsync(url + id).Result;
             if (checkResponse.Get(response))
             {
-                var verificationDoc = response.Content.ReadAsAsync<VerificationDocument>().Result;
-                return verificationDoc;
+                return response.Content.ReadAsAsync<VerificationDocument>().Result;
             }
             // A failed check returns null.
             return null;

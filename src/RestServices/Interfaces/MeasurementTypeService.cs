@@ -28,8 +28,7 @@ namespace ASUClient.RestServices.Interfaces
             // A failed check yields null, as in StampTypeService.
             if (checkResponse.Get(response))
             {
-                var measurementTypes = response.Content.ReadAsAsync<IEnumerable<MeasurementType>>().Result;
-                return measurementTypes;
+                return response.Content.ReadAsAsync<IEnumerable<MeasurementType>>().Result;
             }
             return null;
         }

@@ -30,8 +30,7 @@ namespace ASUClient.RestServices.Interfaces
             // before enumerating.
             if (checkResponse.Get(response))
             {
-                var stampTypes = response.Content.ReadAsAsync<IEnumerable<StampType>>().Result;
-                return stampTypes;
+                return response.Content.ReadAsAsync<IEnumerable<StampType>>().Result;
             }
             return null;
         }
